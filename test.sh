@@ -14,5 +14,8 @@ check "file=1 opens and closes the Acrobat popup" "pFiles/Default.aspx?file=1" "
 check "file=2 opens the manual" "pFiles/Default.aspx?file=2" "*<script>newwin=open('ManualAplikasi.pdf');</script>*"
 check "the manual is served" "pFiles/ManualAplikasi.pdf" "%PDF*"
 check "file=3 writes nothing" "pFiles/Default.aspx?file=3" "*newwin*" lacks
+check "pdfName=A opens that module's manual" "Files/ManualHelp.aspx?pdfName=A" "*window.open('../Files/HelpManual/ManualValidA.pdf'*"
+check "the module's manual is served" "Files/HelpManual/ManualValidA.pdf" "%PDF*"
+check "pdfName=Download lists every manual" "Files/ManualHelp.aspx?pdfName=Download" '*<a href="HelpManual/ManualValidA.pdf">ManualValidA.pdf</a>*'
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
