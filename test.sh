@@ -10,7 +10,7 @@ check() { # NAME URL PATTERN [lacks]: passes when the answer is 200 and its body
   [[ $out == $3 ]] && has=holds || has=lacks
   if [[ ${out##* } == 200 && $has == ${4:-holds} ]]; then ((pass++)); echo "ok   $1"; else ((fail++)); echo "FAIL $1: $out"; fi
 }
-check "file=1 opens and closes the Acrobat popup" "pFiles/Default.aspx?file=1" "*<script>newwin=open('~/Files/AcrobatReader.exe');newwin.close();</script>*"
+check "file=1 opens the Acrobat download at its resolved path" "pFiles/Default.aspx?file=1" "*<script>newwin=open('/Files/AcrobatReader.exe');</script>*"
 check "file=2 opens the manual" "pFiles/Default.aspx?file=2" "*<script>newwin=open('ManualAplikasi.pdf');</script>*"
 check "the manual is served" "pFiles/ManualAplikasi.pdf" "%PDF*"
 check "file=3 writes nothing" "pFiles/Default.aspx?file=3" "*newwin*" lacks

@@ -23,7 +23,8 @@ public partial class Files_ManualHelp : System.Web.UI.Page
 
     protected void SwitchPdfFile()
     {
-        // Throws NullReferenceException when the query has no "pdfName" parameter.
+        // With no "pdfName" parameter the page renders with no popup and no list.
+        if (Request.Params["pdfName"] == null) return;
         string path = Request.Params["pdfName"].ToString();
         if (path != "Download")
         {

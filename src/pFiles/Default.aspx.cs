@@ -18,11 +18,10 @@ public partial class pFiles_Default : System.Web.UI.Page
             // page renders normally.
             if (Request.Params["file"] == "1")
             {
-                // The open call and its close are written as one script block, so the popup is
-                // closed again right after it is opened.
-                Response.Write("<script>newwin=open('~/Files/AcrobatReader.exe');");
+                // The server resolves "~" so the popup downloads the installer from Files/.
+                Response.Write("<script>newwin=open('" + ResolveUrl("~/Files/AcrobatReader.exe") + "');");
 
-                Response.Write("newwin.close();</script>");
+                Response.Write("</script>");
                 
                 return;
             }
