@@ -42,16 +42,16 @@ public partial class Files_ManualHelp : System.Web.UI.Page
     protected void BindListAllModul()
     {
         DirectoryInfo directory = new DirectoryInfo(Server.MapPath("HelpManual"));
-        List<FileInfo> FileName = new List<FileInfo>();
+        List<FileInfo> files = new List<FileInfo>();
 
         // Every file in the folder is listed, in the order GetFiles returns them, with no filter
         // by extension.
-        foreach (FileInfo strFile in directory.GetFiles())
+        foreach (FileInfo file in directory.GetFiles())
         {
-            FileName.Add(strFile);
+            files.Add(file);
         }
         
-        ugrv_list.DataSource = FileName;
+        ugrv_list.DataSource = files;
         ugrv_list.DataBind();
     }
 }
