@@ -25,7 +25,7 @@ public partial class Files_ManualHelp : System.Web.UI.Page
     {
         // With no "pdfName" parameter the page renders with no popup and no list.
         if (Request.Params["pdfName"] == null) return;
-        string path = Request.Params["pdfName"].ToString();
+        string path = Request.Params["pdfName"];
         if (path != "Download")
         {
             path = "../Files/HelpManual/ManualValid" + path;
