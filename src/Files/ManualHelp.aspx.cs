@@ -24,8 +24,8 @@ public partial class Files_ManualHelp : System.Web.UI.Page
     protected void SwitchPdfFile()
     {
         // With no "pdfName" parameter the page renders with no popup and no list.
-        if (Request.Params["pdfName"] == null) return;
         string path = Request.Params["pdfName"];
+        if (path == null) return;
         if (path != "Download")
         {
             path = "../Files/HelpManual/ManualValid" + path;
